@@ -15,8 +15,8 @@ public class adsTests {
 
 	[Fact]
 	public void awakeInitializesAdsOnlyWhereSupported (){
-		Assert.DoesNotContain ("Platform not supported", run ("adIsReady"));
-		string output = run ("unsupported", "Finished", "adIsReady", "showAd");
+		Assert.Contains ("coin 100", run ("Finished", "showAd"));
+		string output = run ("unsupported", "adIsReady", "showAd");
 		Assert.Contains ("Platform not supported", output);
 		Assert.Contains ("coin 0, magnet 0, life 0, adBtn False", output);
 	}
